@@ -1,0 +1,153 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace OperationVelvalia
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            Load += Form1_Load;
+            FormClosing += Form1_FormClosing;
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            AcceptButton = ExecuteButton;
+
+            MyProcess = new Process();
+            MyProcess.ErrorDataReceived += MyProcess_ErrorDataReceived;
+            MyProcess.OutputDataReceived += MyProcess_OutputDataReceived;
+
+            ProcessStartInfo startInfo = MyProcess.StartInfo;
+            startInfo.FileName = "CMD.EXE";
+            startInfo.UseShellExecute = false;
+            startInfo.CreateNoWindow = true;
+            startInfo.RedirectStandardInput = true;
+            startInfo.RedirectStandardOutput = true;
+            startInfo.RedirectStandardError = true;
+
+            MyProcess.Start();
+            MyProcess.BeginErrorReadLine();
+            MyProcess.BeginOutputReadLine();
+
+            AppendOutputText("Process Started at: " + MyProcess.StartTime);
+        }
+
+        private void AppendOutputText(string text)
+        {
+            if (OutputText.InvokeRequired)
+            {
+                AppendOutputTextDelegate d = new AppendOutputTextDelegate(AppendOutputText);
+                Invoke(d, new object[] { text });
+            }
+            else
+            {
+                OutputText.AppendText(text);
+            }
+        }
+
+        private void ExecuteButton_Click(object sender, EventArgs e)
+        {
+            OutputText.Text = "";
+
+            MyProcess.StandardInput.WriteLine(InputTextBox.Text);
+            MyProcess.StandardInput.Flush();
+
+            InputTextBox.Text = "";
+            OutputText.Text = "";
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            MyProcess.StandardInput.WriteLine("EXIT");
+            MyProcess.StandardInput.Flush();
+            MyProcess.Close();
+        }
+
+        private void MyProcess_ErrorDataReceived(object sender, DataReceivedEventArgs e)
+        {
+            AppendOutputText(Constants.vbCrLf + "Error: " + e.Data);
+        }
+
+        private void MyProcess_OutputDataReceived(object sender, DataReceivedEventArgs e)
+        {
+            AppendOutputText(Constants.vbCrLf + e.Data);
+        }
+
+        private static string ShellSafe(string value)
+        {
+            System.Text.StringBuilder safe = new System.Text.StringBuilder();
+            foreach (char ch in value ?? "")
+            {
+                if (char.IsLetterOrDigit(ch) || ch == '-' || ch == '_' || ch == '.')
+                {
+                    safe.Append(ch);
+                }
+            }
+            return safe.ToString();
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            InputTextBox.Text = "curl https://api.meraki.com/api/v1/devices/" + ShellSafe(ComboBox1.Text) + "/lldpCdp --header \"X-Cisco-Meraki-API-Key: " + ShellSafe(TextBox1.Text);
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            InputTextBox.Text = "curl \"https://api.meraki.com/api/v1/organizations/" + ShellSafe(TextBox2.Text) + "/devices/statuses\" --header \"X-Cisco-Meraki-API-Key: " + ShellSafe(TextBox1.Text);
+            Timer1.Enabled = true;
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            Timer1.Enabled = false;
+            int serials = System.Text.RegularExpressions.Regex.Matches(OutputText.Text, "serial").Count;
+            if (serials == 0)
+            {
+                return;
+            }
+            int firstMatchIndex = System.Text.RegularExpressions.Regex.Match(OutputText.Text, "serial").Index;
+
+            string deviceSerial = new string(OutputText.Text.ToCharArray(firstMatchIndex + 9, 14));
+            ComboBox1.Items.Insert(0, deviceSerial);
+
+            for (int counter = 1, loopTo = serials - 1; counter <= loopTo; counter++)
+            {
+                OutputText.Text = OutputText.Text.Remove(0, firstMatchIndex + 7);
+                int nextMatchIndex = System.Text.RegularExpressions.Regex.Match(OutputText.Text, "serial").Index;
+                deviceSerial = new string(OutputText.Text.ToCharArray(nextMatchIndex + 9, 14));
+                ComboBox1.Items.Insert(counter, deviceSerial);
+                firstMatchIndex = nextMatchIndex;
+            }
+
+            Timer1.Enabled = false;
+        }
+
+        private void Button1_Click_1(object sender, EventArgs e)
+        {
+            string[] Str, strResult;
+            TextBox3.Text = OutputText.Text;
+            Str = TextBox3.Text.Split("{");
+            strResult = TextBox3.Text.Split(",");
+            TextBox3.Text = "";
+            int loopTo = Information.UBound(Str, 1);
+            for (int j = 2; j <= loopTo; j++)
+            {
+                TextBox3.AppendText(Environment.NewLine);
+                TextBox3.Text = TextBox3.Text + Str[j];
+                int loopTo1 = Information.UBound(strResult, 1);
+                for (int i = j; i <= loopTo1; i++)
+                {
+                    TextBox3.AppendText(Environment.NewLine);
+                    TextBox3.Text = TextBox3.Text + strResult[i];
+                }
+            }
+        }
+
+        private delegate void AppendOutputTextDelegate(string text);
+    }
+}
