@@ -131,8 +131,8 @@ namespace OperationVelvalia
         {
             string[] Str, strResult;
             TextBox3.Text = OutputText.Text;
-            Str = TextBox3.Text.Split("{");
-            strResult = TextBox3.Text.Split(",");
+            Str = TextBox3.Text.Split('{');
+            strResult = TextBox3.Text.Split(',');
             TextBox3.Text = "";
             int loopTo = Information.UBound(Str, 1);
             for (int j = 2; j <= loopTo; j++)
