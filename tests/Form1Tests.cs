@@ -66,6 +66,7 @@ namespace OperationVelvalia.Tests
                 Assert.Contains("two", lines);
                 Assert.Contains("Error: three", lines);
                 Assert.Equal("", Find<TextBox>(form, "InputTextBox").Text);
+                Assert.Same(form.Controls["ExecuteButton"], form.AcceptButton);
             }
             finally { form.Close(); }
         }
