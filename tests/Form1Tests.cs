@@ -6,20 +6,25 @@ using Xunit;
 
 namespace OperationVelvalia.Tests
 {
-    public class Form1Tests
+    public class Form1Tests : IDisposable
     {
         static readonly string NL = Environment.NewLine;
         const string Key = "6bec40cf957de430a6f1f2baa056b99a4fac9ea0";
         const string Header = " --header \"X-Cisco-Meraki-API-Key: ";
 
-        static Form1 Start()
+        readonly Form1 form = new Form1();
+
+        public Form1Tests()
         {
-            Form1 form = new Form1();
             form.Show();
-            return form;
         }
 
-        static T Find<T>(Form form, string name) where T : Control
+        public void Dispose()
+        {
+            form.Close();
+        }
+
+        T Find<T>(string name) where T : Control
         {
             return (T)form.Controls[name];
         }
@@ -35,11 +40,11 @@ namespace OperationVelvalia.Tests
             return done();
         }
 
-        static string Run(Form1 form, string command, params string[] waitFor)
+        string Run(string command, params string[] waitFor)
         {
-            Find<TextBox>(form, "InputTextBox").Text = command;
-            Find<Button>(form, "ExecuteButton").PerformClick();
-            TextBox output = Find<TextBox>(form, "OutputText");
+            Find<TextBox>("InputTextBox").Text = command;
+            Find<Button>("ExecuteButton").PerformClick();
+            TextBox output = Find<TextBox>("OutputText");
             Assert.True(WaitFor(() => Array.TrueForAll(waitFor, output.Text.Contains), 10), output.Text);
             return output.Text;
         }
@@ -47,103 +52,72 @@ namespace OperationVelvalia.Tests
         [Fact]
         public void StartShowsTheCommandProcessorStarted()
         {
-            Form1 form = Start();
-            try
-            {
-                Assert.StartsWith("Process Started at: ", Find<TextBox>(form, "OutputText").Text);
-            }
-            finally { form.Close(); }
+            Assert.StartsWith("Process Started at: ", Find<TextBox>("OutputText").Text);
         }
 
         [Fact]
         public void ExecuteShowsOutputAndErrorLinesAndEmptiesTheInput()
         {
-            Form1 form = Start();
-            try
-            {
-                string[] lines = Run(form, "echo one; echo two; echo three >&2", "two", "three").Split(new[] { "\r\n" }, StringSplitOptions.None);
-                Assert.Contains("one", lines);
-                Assert.Contains("two", lines);
-                Assert.Contains("Error: three", lines);
-                Assert.Equal("", Find<TextBox>(form, "InputTextBox").Text);
-                Assert.Same(form.Controls["ExecuteButton"], form.AcceptButton);
-            }
-            finally { form.Close(); }
+            string[] lines = Run("echo one; echo two; echo three >&2", "two", "three").Split(new[] { "\r\n" }, StringSplitOptions.None);
+            Assert.Contains("one", lines);
+            Assert.Contains("two", lines);
+            Assert.Contains("Error: three", lines);
+            Assert.Equal("", Find<TextBox>("InputTextBox").Text);
+            Assert.Same(form.Controls["ExecuteButton"], form.AcceptButton);
         }
 
         [Fact]
         public void PrettyBreaksTheOutputAtBracesAndCommas()
         {
-            Form1 form = Start();
-            try
-            {
-                Find<TextBox>(form, "OutputText").Text = "[{\"a\":1,\"b\":{\"c\":2,\"d\":3}},{\"e\":4}]";
-                Find<Button>(form, "Button1").PerformClick();
-                Assert.Equal(NL + "\"c\":2,\"d\":3}}," + NL + "\"d\":3}}" + NL + "{\"e\":4}]" + NL + "\"e\":4}]" + NL + "{\"e\":4}]",
-                    Find<TextBox>(form, "TextBox3").Text);
-            }
-            finally { form.Close(); }
+            Find<TextBox>("OutputText").Text = "[{\"a\":1,\"b\":{\"c\":2,\"d\":3}},{\"e\":4}]";
+            Find<Button>("Button1").PerformClick();
+            Assert.Equal(NL + "\"c\":2,\"d\":3}}," + NL + "\"d\":3}}" + NL + "{\"e\":4}]" + NL + "\"e\":4}]" + NL + "{\"e\":4}]",
+                Find<TextBox>("TextBox3").Text);
         }
 
         [Fact]
         public void ListDevicesFillsTheDeviceListWithOnlySafeCharactersOnTheCommandLine()
         {
-            Form1 form = Start();
-            try
-            {
-                Find<TextBox>(form, "TextBox1").Text = "\" " + Key + " & \"";
-                Find<TextBox>(form, "TextBox2").Text = "549236";
-                Find<Button>(form, "Button3").PerformClick();
-                string command = Find<TextBox>(form, "InputTextBox").Text;
-                Assert.Equal("curl \"https://api.meraki.com/api/v1/organizations/549236/devices/statuses\"" + Header + Key, command);
-                Run(form, command, "serial");
-                ComboBox devices = Find<ComboBox>(form, "ComboBox1");
-                Assert.True(WaitFor(() => devices.Items.Count > 0, 10));
-                Assert.Equal(new object[] { "Q2AB-1234-ABCD", "Q2CD-5678-EFGH", "Q2EF-9012-IJKL" }, devices.Items.Cast<object>());
-            }
-            finally { form.Close(); }
+            Find<TextBox>("TextBox1").Text = "\" " + Key + " & \"";
+            Find<TextBox>("TextBox2").Text = "549236";
+            Find<Button>("Button3").PerformClick();
+            string command = Find<TextBox>("InputTextBox").Text;
+            Assert.Equal("curl \"https://api.meraki.com/api/v1/organizations/549236/devices/statuses\"" + Header + Key, command);
+            Run(command, "serial");
+            ComboBox devices = Find<ComboBox>("ComboBox1");
+            Assert.True(WaitFor(() => devices.Items.Count > 0, 10));
+            Assert.Equal(new object[] { "Q2AB-1234-ABCD", "Q2CD-5678-EFGH", "Q2EF-9012-IJKL" }, devices.Items.Cast<object>());
         }
 
         [Fact]
         public void ListDevicesWithAWrongKeyShowsTheErrorAndLeavesTheDeviceList()
         {
-            Form1 form = Start();
-            try
-            {
-                Find<TextBox>(form, "TextBox1").Text = "wrong";
-                Find<TextBox>(form, "TextBox2").Text = "549236";
-                Find<Button>(form, "Button3").PerformClick();
-                Run(form, Find<TextBox>(form, "InputTextBox").Text, "{\"errors\":[\"Invalid API key\"]}");
-                WaitFor(() => false, 6);
-                Assert.Empty(Find<ComboBox>(form, "ComboBox1").Items);
-                Assert.Contains("Invalid API key", Find<TextBox>(form, "OutputText").Text);
-            }
-            finally { form.Close(); }
+            Find<TextBox>("TextBox1").Text = "wrong";
+            Find<TextBox>("TextBox2").Text = "549236";
+            Find<Button>("Button3").PerformClick();
+            Run(Find<TextBox>("InputTextBox").Text, "{\"errors\":[\"Invalid API key\"]}");
+            WaitFor(() => false, 6);
+            Assert.Empty(Find<ComboBox>("ComboBox1").Items);
+            Assert.Contains("Invalid API key", Find<TextBox>("OutputText").Text);
         }
 
         [Fact]
         public void EnterShowsTheChosenDevicesNeighbours()
         {
-            Form1 form = Start();
-            try
-            {
-                Find<TextBox>(form, "TextBox1").Text = Key;
-                ComboBox devices = Find<ComboBox>(form, "ComboBox1");
-                devices.Items.Add("Q2CD-5678-EFGH");
-                devices.SelectedIndex = 0;
-                Find<Button>(form, "Button2").PerformClick();
-                string command = Find<TextBox>(form, "InputTextBox").Text;
-                Assert.Equal("curl https://api.meraki.com/api/v1/devices/Q2CD-5678-EFGH/lldpCdp" + Header + Key, command);
-                Run(form, command, "\"systemName\":\"HQ Appliance\"", "\"systemName\":\"Lobby AP\"");
-            }
-            finally { form.Close(); }
+            Find<TextBox>("TextBox1").Text = Key;
+            ComboBox devices = Find<ComboBox>("ComboBox1");
+            devices.Items.Add("Q2CD-5678-EFGH");
+            devices.SelectedIndex = 0;
+            Find<Button>("Button2").PerformClick();
+            string command = Find<TextBox>("InputTextBox").Text;
+            Assert.Equal("curl https://api.meraki.com/api/v1/devices/Q2CD-5678-EFGH/lldpCdp" + Header + Key, command);
+            Run(command, "\"systemName\":\"HQ Appliance\"", "\"systemName\":\"Lobby AP\"");
         }
 
         [Fact]
         public void CloseEndsTheCommandProcessor()
         {
-            Form1 form = Start();
-            string output = Run(form, "echo pid=$PPID.", ".");
+            string output = Run("echo pid=$PPID.", ".");
             int pid = int.Parse(output.Substring(output.IndexOf("pid=") + 4).Split('.')[0]);
             form.Close();
             Assert.True(WaitFor(() => !System.IO.Directory.Exists("/proc/" + pid), 10));
