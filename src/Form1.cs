@@ -104,22 +104,22 @@ namespace OperationVelvalia
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            Timer1.Enabled = false;
-            int serials = System.Text.RegularExpressions.Regex.Matches(OutputText.Text, "serial").Count;
+            string output = OutputText.Text;
+            int serials = System.Text.RegularExpressions.Regex.Matches(output, "serial\":\"[^\"]{14}").Count;
             if (serials == 0)
             {
                 return;
             }
-            int firstMatchIndex = System.Text.RegularExpressions.Regex.Match(OutputText.Text, "serial").Index;
+            int firstMatchIndex = System.Text.RegularExpressions.Regex.Match(output, "serial\":\"[^\"]{14}").Index;
 
-            string deviceSerial = new string(OutputText.Text.ToCharArray(firstMatchIndex + 9, 14));
+            string deviceSerial = new string(output.ToCharArray(firstMatchIndex + 9, 14));
             ComboBox1.Items.Insert(0, deviceSerial);
 
             for (int counter = 1, loopTo = serials - 1; counter <= loopTo; counter++)
             {
-                OutputText.Text = OutputText.Text.Remove(0, firstMatchIndex + 7);
-                int nextMatchIndex = System.Text.RegularExpressions.Regex.Match(OutputText.Text, "serial").Index;
-                deviceSerial = new string(OutputText.Text.ToCharArray(nextMatchIndex + 9, 14));
+                output = output.Remove(0, firstMatchIndex + 7);
+                int nextMatchIndex = System.Text.RegularExpressions.Regex.Match(output, "serial\":\"[^\"]{14}").Index;
+                deviceSerial = new string(output.ToCharArray(nextMatchIndex + 9, 14));
                 ComboBox1.Items.Insert(counter, deviceSerial);
                 firstMatchIndex = nextMatchIndex;
             }
@@ -132,15 +132,14 @@ namespace OperationVelvalia
             string[] Str, strResult;
             TextBox3.Text = OutputText.Text;
             Str = TextBox3.Text.Split('{');
-            strResult = TextBox3.Text.Split(',');
             TextBox3.Text = "";
             int loopTo = Information.UBound(Str, 1);
-            for (int j = 2; j <= loopTo; j++)
+            for (int j = 1; j <= loopTo; j++)
             {
                 TextBox3.AppendText(Environment.NewLine);
-                TextBox3.Text = TextBox3.Text + Str[j];
+                strResult = Str[j].Split(',');
                 int loopTo1 = Information.UBound(strResult, 1);
-                for (int i = j; i <= loopTo1; i++)
+                for (int i = 0; i <= loopTo1; i++)
                 {
                     TextBox3.AppendText(Environment.NewLine);
                     TextBox3.Text = TextBox3.Text + strResult[i];

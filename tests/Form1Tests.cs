@@ -71,7 +71,7 @@ namespace OperationVelvalia.Tests
         {
             Find<TextBox>("OutputText").Text = "[{\"a\":1,\"b\":{\"c\":2,\"d\":3}},{\"e\":4}]";
             Find<Button>("Button1").PerformClick();
-            Assert.Equal(NL + "\"c\":2,\"d\":3}}," + NL + "\"d\":3}}" + NL + "{\"e\":4}]" + NL + "\"e\":4}]" + NL + "{\"e\":4}]",
+            Assert.Equal(NL + NL + "\"a\":1" + NL + "\"b\":" + NL + NL + "\"c\":2" + NL + "\"d\":3}}" + NL + NL + NL + "\"e\":4}]",
                 Find<TextBox>("TextBox3").Text);
         }
 
@@ -87,6 +87,21 @@ namespace OperationVelvalia.Tests
             ComboBox devices = Find<ComboBox>("ComboBox1");
             Assert.True(WaitFor(() => devices.Items.Count > 0, 10));
             Assert.Equal(new object[] { "Q2AB-1234-ABCD", "Q2CD-5678-EFGH", "Q2EF-9012-IJKL" }, devices.Items.Cast<object>());
+        }
+
+        [Fact]
+        public void ListDevicesExecutedLaterAfterOtherOutputStillFillsTheDeviceList()
+        {
+            Find<TextBox>("TextBox1").Text = Key;
+            Find<TextBox>("TextBox2").Text = "549236";
+            Find<Button>("Button3").PerformClick();
+            string command = Find<TextBox>("InputTextBox").Text;
+            Run("echo the serial", "serial");
+            WaitFor(() => false, 6);
+            Run(command, "serial\"");
+            ComboBox devices = Find<ComboBox>("ComboBox1");
+            Assert.True(WaitFor(() => devices.Items.Count > 0, 10));
+            Assert.Equal(3, devices.Items.Count);
         }
 
         [Fact]
