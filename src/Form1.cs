@@ -102,15 +102,18 @@ namespace OperationVelvalia
             Timer1.Enabled = true;
         }
 
+        // A serial in the device statuses: the 14 characters of its value follow at +9.
+        private const string SerialPattern = "serial\":\"[^\"]{14}";
+
         private void Timer1_Tick(object sender, EventArgs e)
         {
             string output = OutputText.Text;
-            int serials = System.Text.RegularExpressions.Regex.Matches(output, "serial\":\"[^\"]{14}").Count;
+            int serials = System.Text.RegularExpressions.Regex.Matches(output, SerialPattern).Count;
             if (serials == 0)
             {
                 return;
             }
-            int firstMatchIndex = System.Text.RegularExpressions.Regex.Match(output, "serial\":\"[^\"]{14}").Index;
+            int firstMatchIndex = System.Text.RegularExpressions.Regex.Match(output, SerialPattern).Index;
 
             string deviceSerial = new string(output.ToCharArray(firstMatchIndex + 9, 14));
             ComboBox1.Items.Insert(0, deviceSerial);
@@ -118,7 +121,7 @@ namespace OperationVelvalia
             for (int counter = 1, loopTo = serials - 1; counter <= loopTo; counter++)
             {
                 output = output.Remove(0, firstMatchIndex + 7);
-                int nextMatchIndex = System.Text.RegularExpressions.Regex.Match(output, "serial\":\"[^\"]{14}").Index;
+                int nextMatchIndex = System.Text.RegularExpressions.Regex.Match(output, SerialPattern).Index;
                 deviceSerial = new string(output.ToCharArray(nextMatchIndex + 9, 14));
                 ComboBox1.Items.Insert(counter, deviceSerial);
                 firstMatchIndex = nextMatchIndex;
