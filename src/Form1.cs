@@ -91,21 +91,21 @@ namespace OperationVelvalia
             return safe.ToString();
         }
 
-        private void Button2_Click(object sender, EventArgs e)
+        private void EnterButton_Click(object sender, EventArgs e)
         {
-            InputTextBox.Text = "curl https://api.meraki.com/api/v1/devices/" + ShellSafe(ComboBox1.Text) + "/lldpCdp --header \"X-Cisco-Meraki-API-Key: " + ShellSafe(TextBox1.Text);
+            InputTextBox.Text = "curl https://api.meraki.com/api/v1/devices/" + ShellSafe(DeviceComboBox.Text) + "/lldpCdp --header \"X-Cisco-Meraki-API-Key: " + ShellSafe(ApiKeyTextBox.Text);
         }
 
-        private void Button3_Click(object sender, EventArgs e)
+        private void ListDevicesButton_Click(object sender, EventArgs e)
         {
-            InputTextBox.Text = "curl \"https://api.meraki.com/api/v1/organizations/" + ShellSafe(TextBox2.Text) + "/devices/statuses\" --header \"X-Cisco-Meraki-API-Key: " + ShellSafe(TextBox1.Text);
-            Timer1.Enabled = true;
+            InputTextBox.Text = "curl \"https://api.meraki.com/api/v1/organizations/" + ShellSafe(OrgIdTextBox.Text) + "/devices/statuses\" --header \"X-Cisco-Meraki-API-Key: " + ShellSafe(ApiKeyTextBox.Text);
+            DeviceListTimer.Enabled = true;
         }
 
         // A serial in the device statuses: the 14 characters of its value follow at +9.
         private const string SerialPattern = "serial\":\"[^\"]{14}";
 
-        private void Timer1_Tick(object sender, EventArgs e)
+        private void DeviceListTimer_Tick(object sender, EventArgs e)
         {
             string output = OutputText.Text;
             int serials = System.Text.RegularExpressions.Regex.Matches(output, SerialPattern).Count;
@@ -116,36 +116,36 @@ namespace OperationVelvalia
             int firstMatchIndex = System.Text.RegularExpressions.Regex.Match(output, SerialPattern).Index;
 
             string deviceSerial = new string(output.ToCharArray(firstMatchIndex + 9, 14));
-            ComboBox1.Items.Insert(0, deviceSerial);
+            DeviceComboBox.Items.Insert(0, deviceSerial);
 
             for (int counter = 1, loopTo = serials - 1; counter <= loopTo; counter++)
             {
                 output = output.Remove(0, firstMatchIndex + 7);
                 int nextMatchIndex = System.Text.RegularExpressions.Regex.Match(output, SerialPattern).Index;
                 deviceSerial = new string(output.ToCharArray(nextMatchIndex + 9, 14));
-                ComboBox1.Items.Insert(counter, deviceSerial);
+                DeviceComboBox.Items.Insert(counter, deviceSerial);
                 firstMatchIndex = nextMatchIndex;
             }
 
-            Timer1.Enabled = false;
+            DeviceListTimer.Enabled = false;
         }
 
-        private void Button1_Click_1(object sender, EventArgs e)
+        private void PrettyButton_Click(object sender, EventArgs e)
         {
-            string[] Str, strResult;
-            TextBox3.Text = OutputText.Text;
-            Str = TextBox3.Text.Split('{');
-            TextBox3.Text = "";
-            int loopTo = Information.UBound(Str, 1);
+            string[] braceParts, commaParts;
+            PrettyTextBox.Text = OutputText.Text;
+            braceParts = PrettyTextBox.Text.Split('{');
+            PrettyTextBox.Text = "";
+            int loopTo = Information.UBound(braceParts, 1);
             for (int j = 1; j <= loopTo; j++)
             {
-                TextBox3.AppendText(Environment.NewLine);
-                strResult = Str[j].Split(',');
-                int loopTo1 = Information.UBound(strResult, 1);
+                PrettyTextBox.AppendText(Environment.NewLine);
+                commaParts = braceParts[j].Split(',');
+                int loopTo1 = Information.UBound(commaParts, 1);
                 for (int i = 0; i <= loopTo1; i++)
                 {
-                    TextBox3.AppendText(Environment.NewLine);
-                    TextBox3.Text = TextBox3.Text + strResult[i];
+                    PrettyTextBox.AppendText(Environment.NewLine);
+                    PrettyTextBox.Text = PrettyTextBox.Text + commaParts[i];
                 }
             }
         }

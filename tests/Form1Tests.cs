@@ -70,21 +70,21 @@ namespace OperationVelvalia.Tests
         public void PrettyBreaksTheOutputAtBracesAndCommas()
         {
             Find<TextBox>("OutputText").Text = "[{\"a\":1,\"b\":{\"c\":2,\"d\":3}},{\"e\":4}]";
-            Find<Button>("Button1").PerformClick();
+            Find<Button>("PrettyButton").PerformClick();
             Assert.Equal(NL + NL + "\"a\":1" + NL + "\"b\":" + NL + NL + "\"c\":2" + NL + "\"d\":3}}" + NL + NL + NL + "\"e\":4}]",
-                Find<TextBox>("TextBox3").Text);
+                Find<TextBox>("PrettyTextBox").Text);
         }
 
         [Fact]
         public void ListDevicesFillsTheDeviceListWithOnlySafeCharactersOnTheCommandLine()
         {
-            Find<TextBox>("TextBox1").Text = "\" " + Key + " & \"";
-            Find<TextBox>("TextBox2").Text = "549236";
-            Find<Button>("Button3").PerformClick();
+            Find<TextBox>("ApiKeyTextBox").Text = "\" " + Key + " & \"";
+            Find<TextBox>("OrgIdTextBox").Text = "549236";
+            Find<Button>("ListDevicesButton").PerformClick();
             string command = Find<TextBox>("InputTextBox").Text;
             Assert.Equal("curl \"https://api.meraki.com/api/v1/organizations/549236/devices/statuses\"" + Header + Key, command);
             Run(command, "serial");
-            ComboBox devices = Find<ComboBox>("ComboBox1");
+            ComboBox devices = Find<ComboBox>("DeviceComboBox");
             Assert.True(WaitFor(() => devices.Items.Count > 0, 10));
             Assert.Equal(new object[] { "Q2AB-1234-ABCD", "Q2CD-5678-EFGH", "Q2EF-9012-IJKL" }, devices.Items.Cast<object>());
         }
@@ -92,14 +92,14 @@ namespace OperationVelvalia.Tests
         [Fact]
         public void ListDevicesExecutedLaterAfterOtherOutputStillFillsTheDeviceList()
         {
-            Find<TextBox>("TextBox1").Text = Key;
-            Find<TextBox>("TextBox2").Text = "549236";
-            Find<Button>("Button3").PerformClick();
+            Find<TextBox>("ApiKeyTextBox").Text = Key;
+            Find<TextBox>("OrgIdTextBox").Text = "549236";
+            Find<Button>("ListDevicesButton").PerformClick();
             string command = Find<TextBox>("InputTextBox").Text;
             Run("echo the serial", "serial");
             WaitFor(() => false, 6);
             Run(command, "serial\"");
-            ComboBox devices = Find<ComboBox>("ComboBox1");
+            ComboBox devices = Find<ComboBox>("DeviceComboBox");
             Assert.True(WaitFor(() => devices.Items.Count > 0, 10));
             Assert.Equal(3, devices.Items.Count);
         }
@@ -107,23 +107,23 @@ namespace OperationVelvalia.Tests
         [Fact]
         public void ListDevicesWithAWrongKeyShowsTheErrorAndLeavesTheDeviceList()
         {
-            Find<TextBox>("TextBox1").Text = "wrong";
-            Find<TextBox>("TextBox2").Text = "549236";
-            Find<Button>("Button3").PerformClick();
+            Find<TextBox>("ApiKeyTextBox").Text = "wrong";
+            Find<TextBox>("OrgIdTextBox").Text = "549236";
+            Find<Button>("ListDevicesButton").PerformClick();
             Run(Find<TextBox>("InputTextBox").Text, "{\"errors\":[\"Invalid API key\"]}");
             WaitFor(() => false, 6);
-            Assert.Empty(Find<ComboBox>("ComboBox1").Items);
+            Assert.Empty(Find<ComboBox>("DeviceComboBox").Items);
             Assert.Contains("Invalid API key", Find<TextBox>("OutputText").Text);
         }
 
         [Fact]
         public void EnterShowsTheChosenDevicesNeighbours()
         {
-            Find<TextBox>("TextBox1").Text = Key;
-            ComboBox devices = Find<ComboBox>("ComboBox1");
+            Find<TextBox>("ApiKeyTextBox").Text = Key;
+            ComboBox devices = Find<ComboBox>("DeviceComboBox");
             devices.Items.Add("Q2CD-5678-EFGH");
             devices.SelectedIndex = 0;
-            Find<Button>("Button2").PerformClick();
+            Find<Button>("EnterButton").PerformClick();
             string command = Find<TextBox>("InputTextBox").Text;
             Assert.Equal("curl https://api.meraki.com/api/v1/devices/Q2CD-5678-EFGH/lldpCdp" + Header + Key, command);
             Run(command, "\"systemName\":\"HQ Appliance\"", "\"systemName\":\"Lobby AP\"");
