@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -70,12 +69,12 @@ namespace OperationVelvalia
 
         private void MyProcess_ErrorDataReceived(object sender, DataReceivedEventArgs e)
         {
-            AppendOutputText(Constants.vbCrLf + "Error: " + e.Data);
+            AppendOutputText("\r\nError: " + e.Data);
         }
 
         private void MyProcess_OutputDataReceived(object sender, DataReceivedEventArgs e)
         {
-            AppendOutputText(Constants.vbCrLf + e.Data);
+            AppendOutputText("\r\n" + e.Data);
         }
 
         private static string ShellSafe(string value)
@@ -115,14 +114,14 @@ namespace OperationVelvalia
             }
             int firstMatchIndex = System.Text.RegularExpressions.Regex.Match(output, SerialPattern).Index;
 
-            string deviceSerial = new string(output.ToCharArray(firstMatchIndex + 9, 14));
+            string deviceSerial = output.Substring(firstMatchIndex + 9, 14);
             DeviceComboBox.Items.Insert(0, deviceSerial);
 
-            for (int counter = 1, loopTo = serials - 1; counter <= loopTo; counter++)
+            for (int counter = 1; counter < serials; counter++)
             {
                 output = output.Remove(0, firstMatchIndex + 7);
                 int nextMatchIndex = System.Text.RegularExpressions.Regex.Match(output, SerialPattern).Index;
-                deviceSerial = new string(output.ToCharArray(nextMatchIndex + 9, 14));
+                deviceSerial = output.Substring(nextMatchIndex + 9, 14);
                 DeviceComboBox.Items.Insert(counter, deviceSerial);
                 firstMatchIndex = nextMatchIndex;
             }
@@ -132,17 +131,13 @@ namespace OperationVelvalia
 
         private void PrettyButton_Click(object sender, EventArgs e)
         {
-            string[] braceParts, commaParts;
-            PrettyTextBox.Text = OutputText.Text;
-            braceParts = PrettyTextBox.Text.Split('{');
+            string[] braceParts = OutputText.Text.Split('{');
             PrettyTextBox.Text = "";
-            int loopTo = Information.UBound(braceParts, 1);
-            for (int j = 1; j <= loopTo; j++)
+            for (int j = 1; j < braceParts.Length; j++)
             {
                 PrettyTextBox.AppendText(Environment.NewLine);
-                commaParts = braceParts[j].Split(',');
-                int loopTo1 = Information.UBound(commaParts, 1);
-                for (int i = 0; i <= loopTo1; i++)
+                string[] commaParts = braceParts[j].Split(',');
+                for (int i = 0; i < commaParts.Length; i++)
                 {
                     PrettyTextBox.AppendText(Environment.NewLine);
                     PrettyTextBox.Text = PrettyTextBox.Text + commaParts[i];
