@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace OperationVelvalia
@@ -79,7 +81,7 @@ namespace OperationVelvalia
 
         private static string ShellSafe(string value)
         {
-            System.Text.StringBuilder safe = new System.Text.StringBuilder();
+            StringBuilder safe = new StringBuilder();
             foreach (char ch in value ?? "")
             {
                 if (char.IsLetterOrDigit(ch) || ch == '-' || ch == '_' || ch == '.')
@@ -107,12 +109,12 @@ namespace OperationVelvalia
         private void DeviceListTimer_Tick(object sender, EventArgs e)
         {
             string output = OutputText.Text;
-            int serials = System.Text.RegularExpressions.Regex.Matches(output, SerialPattern).Count;
+            int serials = Regex.Matches(output, SerialPattern).Count;
             if (serials == 0)
             {
                 return;
             }
-            int firstMatchIndex = System.Text.RegularExpressions.Regex.Match(output, SerialPattern).Index;
+            int firstMatchIndex = Regex.Match(output, SerialPattern).Index;
 
             string deviceSerial = output.Substring(firstMatchIndex + 9, 14);
             DeviceComboBox.Items.Insert(0, deviceSerial);
@@ -120,7 +122,7 @@ namespace OperationVelvalia
             for (int counter = 1; counter < serials; counter++)
             {
                 output = output.Remove(0, firstMatchIndex + 7);
-                int nextMatchIndex = System.Text.RegularExpressions.Regex.Match(output, SerialPattern).Index;
+                int nextMatchIndex = Regex.Match(output, SerialPattern).Index;
                 deviceSerial = output.Substring(nextMatchIndex + 9, 14);
                 DeviceComboBox.Items.Insert(counter, deviceSerial);
                 firstMatchIndex = nextMatchIndex;
